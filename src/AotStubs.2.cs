@@ -13,7 +13,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// removed along with their references.
     /// </summary>
     [Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         /// <summary>
         /// The body only names the operator and the invoker, and the comparison result is

@@ -1,0 +1,8 @@
+// Stands in for the engine's UI base behaviour; written from its callers here. src/AotStubs.2.cs
+// imports its namespace and names it among the types whose operators it keeps.
+namespace UnityEngine.EventSystems
+{
+    public class UIBehaviour : Object
+    {
+    }
+}
