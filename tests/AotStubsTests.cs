@@ -30,6 +30,13 @@ namespace Tests
             Assert.Contains("UnityEngine_UIElements_StyleSheet_op_Inequality", names);
         }
 
+        [Fact]
+        public void EveryStubRunsToItsEnd()
+        {
+            Assert.All(typeof(AotStubs).GetMethods(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static),
+                stub => stub.Invoke(null, null));
+        }
+
         [Theory]
         [InlineData("Equality", 2)]
         [InlineData("Inequality", 2)]
