@@ -1,11 +1,8 @@
 namespace Unity.VisualScripting.Generated.Aot
 {
-using System;
-
-using Unity.
-VisualScripting;
-using UnityEngine.
-Scripting;
+    using System;
+    using Unity.VisualScripting;
+    using UnityEngine.Scripting;
 
     public partial class AotStubs
     {
