@@ -7,7 +7,6 @@ namespace Unity.VisualScripting.Generated.Aot
 {
     public partial class AotStubs
     {
-
         /// <summary>
         /// Keeps Image's inherited != callable from visual scripts in ahead-of-time builds.
         /// Preserve stops managed code stripping from removing this method, and with it the
@@ -25,7 +24,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // Writing the operator out directly gives the stripper and the ahead-of-time compiler
             // a concrete call to UnityEngine.Object.op_Inequality. With null on both sides it
             // yields false, and the result is dropped.
-            bool aBool_b = a != b;
+            _ = a != b;
             // The type arguments must match the operator signature exactly, (Object, Object) ->
             // bool. That way the closed invoker type the visual scripting runtime builds by
             // reflection already has pre-built code, which ahead-of-time builds cannot create at
@@ -48,7 +47,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // The explicit cast calls UnityEngine.Object's implicit bool operator, Unity's
             // existence check. It is false for null or a destroyed object, so this default operand
             // gives false.
-            bool aBool_a = (bool)a;
+            _ = (bool)a;
             // There is only one operand, so the invoker takes two type arguments, (Object) ->
             // bool, unlike the comparison stubs.
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
@@ -65,7 +64,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object b = default;
             // == on two null UnityEngine.Object references is true; only the reference to
             // op_Equality matters here.
-            bool aBool_b = a == b;
+            _ = a == b;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, a, b);
             invoker.Invoke(null);
@@ -78,7 +77,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
-            bool aBool_b = a != b;
+            _ = a != b;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, a, b);
             invoker.Invoke(null);
@@ -90,7 +89,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_UI_AspectRatioFitter_op_Implicit()
         {
             UnityEngine.Object a = default;
-            bool aBool_a = (bool)a;
+            _ = (bool)a;
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker.Invoke(null, a);
             invoker.Invoke(null);
@@ -103,7 +102,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
-            bool aBool_b = a == b;
+            _ = a == b;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, a, b);
             invoker.Invoke(null);
@@ -116,7 +115,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
-            bool aBool_b = a != b;
+            _ = a != b;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, a, b);
             invoker.Invoke(null);
@@ -128,7 +127,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_UI_CanvasScaler_op_Implicit()
         {
             UnityEngine.Object a = default;
-            bool aBool_a = (bool)a;
+            _ = (bool)a;
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker.Invoke(null, a);
             invoker.Invoke(null);
@@ -141,7 +140,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
-            bool aBool_b = a == b;
+            _ = a == b;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, a, b);
             invoker.Invoke(null);
@@ -154,7 +153,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
-            bool aBool_b = a != b;
+            _ = a != b;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, a, b);
             invoker.Invoke(null);
@@ -166,7 +165,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_UI_ContentSizeFitter_op_Implicit()
         {
             UnityEngine.Object a = default;
-            bool aBool_a = (bool)a;
+            _ = (bool)a;
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker.Invoke(null, a);
             invoker.Invoke(null);
@@ -179,7 +178,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
-            bool aBool_b = a == b;
+            _ = a == b;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, a, b);
             invoker.Invoke(null);
@@ -192,7 +191,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
-            bool aBool_b = a != b;
+            _ = a != b;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, a, b);
             invoker.Invoke(null);
@@ -204,7 +203,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_UI_GridLayoutGroup_op_Implicit()
         {
             UnityEngine.Object a = default;
-            bool aBool_a = (bool)a;
+            _ = (bool)a;
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker.Invoke(null, a);
             invoker.Invoke(null);
@@ -217,7 +216,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
-            bool aBool_b = a == b;
+            _ = a == b;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, a, b);
             invoker.Invoke(null);
@@ -230,7 +229,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
-            bool aBool_b = a != b;
+            _ = a != b;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, a, b);
             invoker.Invoke(null);
@@ -242,7 +241,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_UI_HorizontalLayoutGroup_op_Implicit()
         {
             UnityEngine.Object a = default;
-            bool aBool_a = (bool)a;
+            _ = (bool)a;
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker.Invoke(null, a);
             invoker.Invoke(null);
@@ -255,7 +254,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
-            bool aBool_b = a == b;
+            _ = a == b;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, a, b);
             invoker.Invoke(null);
@@ -268,7 +267,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
-            bool aBool_b = a != b;
+            _ = a != b;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, a, b);
             invoker.Invoke(null);
@@ -280,7 +279,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_UI_HorizontalOrVerticalLayoutGroup_op_Implicit()
         {
             UnityEngine.Object a = default;
-            bool aBool_a = (bool)a;
+            _ = (bool)a;
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker.Invoke(null, a);
             invoker.Invoke(null);
@@ -293,7 +292,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
-            bool aBool_b = a == b;
+            _ = a == b;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, a, b);
             invoker.Invoke(null);
@@ -306,7 +305,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
-            bool aBool_b = a != b;
+            _ = a != b;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, a, b);
             invoker.Invoke(null);
@@ -318,7 +317,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_UI_LayoutElement_op_Implicit()
         {
             UnityEngine.Object a = default;
-            bool aBool_a = (bool)a;
+            _ = (bool)a;
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker.Invoke(null, a);
             invoker.Invoke(null);
@@ -331,7 +330,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
-            bool aBool_b = a == b;
+            _ = a == b;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, a, b);
             invoker.Invoke(null);
@@ -344,7 +343,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
-            bool aBool_b = a != b;
+            _ = a != b;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, a, b);
             invoker.Invoke(null);
@@ -356,7 +355,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_UI_LayoutGroup_op_Implicit()
         {
             UnityEngine.Object a = default;
-            bool aBool_a = (bool)a;
+            _ = (bool)a;
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker.Invoke(null, a);
             invoker.Invoke(null);
@@ -369,7 +368,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
-            bool aBool_b = a == b;
+            _ = a == b;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, a, b);
             invoker.Invoke(null);
@@ -382,7 +381,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
-            bool aBool_b = a != b;
+            _ = a != b;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, a, b);
             invoker.Invoke(null);
@@ -394,7 +393,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_UI_VerticalLayoutGroup_op_Implicit()
         {
             UnityEngine.Object a = default;
-            bool aBool_a = (bool)a;
+            _ = (bool)a;
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker.Invoke(null, a);
             invoker.Invoke(null);
@@ -407,7 +406,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
-            bool aBool_b = a == b;
+            _ = a == b;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, a, b);
             invoker.Invoke(null);
@@ -420,7 +419,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
-            bool aBool_b = a != b;
+            _ = a != b;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, a, b);
             invoker.Invoke(null);
@@ -432,7 +431,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_UI_Mask_op_Implicit()
         {
             UnityEngine.Object a = default;
-            bool aBool_a = (bool)a;
+            _ = (bool)a;
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker.Invoke(null, a);
             invoker.Invoke(null);
@@ -445,7 +444,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
-            bool aBool_b = a == b;
+            _ = a == b;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, a, b);
             invoker.Invoke(null);
@@ -458,7 +457,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
-            bool aBool_b = a != b;
+            _ = a != b;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, a, b);
             invoker.Invoke(null);
@@ -470,7 +469,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_UI_MaskableGraphic_op_Implicit()
         {
             UnityEngine.Object a = default;
-            bool aBool_a = (bool)a;
+            _ = (bool)a;
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker.Invoke(null, a);
             invoker.Invoke(null);
@@ -483,7 +482,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
-            bool aBool_b = a == b;
+            _ = a == b;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, a, b);
             invoker.Invoke(null);
@@ -496,7 +495,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
-            bool aBool_b = a != b;
+            _ = a != b;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, a, b);
             invoker.Invoke(null);
@@ -508,7 +507,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_UI_RawImage_op_Implicit()
         {
             UnityEngine.Object a = default;
-            bool aBool_a = (bool)a;
+            _ = (bool)a;
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker.Invoke(null, a);
             invoker.Invoke(null);
@@ -521,7 +520,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
-            bool aBool_b = a == b;
+            _ = a == b;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, a, b);
             invoker.Invoke(null);
@@ -534,7 +533,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
-            bool aBool_b = a != b;
+            _ = a != b;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, a, b);
             invoker.Invoke(null);
@@ -546,7 +545,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_UI_RectMask2D_op_Implicit()
         {
             UnityEngine.Object a = default;
-            bool aBool_a = (bool)a;
+            _ = (bool)a;
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker.Invoke(null, a);
             invoker.Invoke(null);
@@ -559,7 +558,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
-            bool aBool_b = a == b;
+            _ = a == b;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, a, b);
             invoker.Invoke(null);
@@ -572,7 +571,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
-            bool aBool_b = a != b;
+            _ = a != b;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, a, b);
             invoker.Invoke(null);
@@ -584,7 +583,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_UI_Scrollbar_op_Implicit()
         {
             UnityEngine.Object a = default;
-            bool aBool_a = (bool)a;
+            _ = (bool)a;
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker.Invoke(null, a);
             invoker.Invoke(null);
@@ -597,7 +596,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
-            bool aBool_b = a == b;
+            _ = a == b;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, a, b);
             invoker.Invoke(null);
@@ -610,7 +609,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
-            bool aBool_b = a != b;
+            _ = a != b;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, a, b);
             invoker.Invoke(null);
@@ -622,7 +621,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_UI_ScrollRect_op_Implicit()
         {
             UnityEngine.Object a = default;
-            bool aBool_a = (bool)a;
+            _ = (bool)a;
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker.Invoke(null, a);
             invoker.Invoke(null);
@@ -635,7 +634,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
-            bool aBool_b = a == b;
+            _ = a == b;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, a, b);
             invoker.Invoke(null);
@@ -648,7 +647,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
-            bool aBool_b = a != b;
+            _ = a != b;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, a, b);
             invoker.Invoke(null);
@@ -660,7 +659,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_UI_Selectable_op_Implicit()
         {
             UnityEngine.Object a = default;
-            bool aBool_a = (bool)a;
+            _ = (bool)a;
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker.Invoke(null, a);
             invoker.Invoke(null);
@@ -673,7 +672,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
-            bool aBool_b = a == b;
+            _ = a == b;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, a, b);
             invoker.Invoke(null);
@@ -686,7 +685,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
-            bool aBool_b = a != b;
+            _ = a != b;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, a, b);
             invoker.Invoke(null);
@@ -698,7 +697,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_UI_Slider_op_Implicit()
         {
             UnityEngine.Object a = default;
-            bool aBool_a = (bool)a;
+            _ = (bool)a;
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker.Invoke(null, a);
             invoker.Invoke(null);
@@ -711,7 +710,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
-            bool aBool_b = a == b;
+            _ = a == b;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, a, b);
             invoker.Invoke(null);
@@ -724,7 +723,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
-            bool aBool_b = a != b;
+            _ = a != b;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, a, b);
             invoker.Invoke(null);
@@ -736,7 +735,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_UI_Text_op_Implicit()
         {
             UnityEngine.Object a = default;
-            bool aBool_a = (bool)a;
+            _ = (bool)a;
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker.Invoke(null, a);
             invoker.Invoke(null);
@@ -749,10 +748,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
-            bool aBool_b = a == b;
+            _ = a == b;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, a, b);
             invoker.Invoke(null);
         }
-	}
+    }
 }
